@@ -122,6 +122,12 @@ namespace PhonePc
 
     [global::System.Runtime.InteropServices.DispIdAttribute(212)]
     void PopColorId([global::System.Runtime.InteropServices.InAttribute] int nIdCall, [global::System.Runtime.InteropServices.InAttribute] int nType);
+
+    /// <summary>
+    /// Write-only: the component can be shown or hidden, but its state cannot be read back.
+    /// </summary>
+    [global::System.Runtime.InteropServices.DispIdAttribute(213)]
+    bool Visible { [param: global::System.Runtime.InteropServices.InAttribute] set; }
   }
 
   /// <summary>
@@ -231,6 +237,72 @@ namespace PhonePc
 
     [global::System.Runtime.InteropServices.DispIdAttribute(211)]
     void EvtCaCampagneId([global::System.Runtime.InteropServices.InAttribute] int nIdCall, [global::System.Runtime.InteropServices.InAttribute] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string stCampagneId);
+  }
+
+  /// <summary>
+  /// The coclass interface: `new Appli()` creates an AppliClass, as CoClass names it.
+  /// </summary>
+  [global::System.Runtime.InteropServices.ComImportAttribute()]
+  [global::System.Runtime.InteropServices.GuidAttribute("C8286D01-2D81-11D3-AB8D-8EFBC6A36178")]
+  [global::System.Runtime.InteropServices.CoClassAttribute(typeof(global::PhonePc.AppliClass))]
+  public interface Appli : global::PhonePc.IAppli, global::PhonePc.IAppliEvents_Event
+  {
+  }
+
+  /// <summary>
+  /// The .NET events of IAppliEvents. The runtime serves them through the provider that
+  /// ComEventInterface names.
+  /// </summary>
+  [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(global::PhonePc.IAppliEvents), typeof(global::PhonePc.IAppliEvents_EventProvider))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public interface IAppliEvents_Event
+  {
+    event global::PhonePc.IAppliEvents_EvtIdleEventHandler EvtIdle;
+
+    event global::PhonePc.IAppliEvents_EvtConnectedEventHandler EvtConnected;
+
+    event global::PhonePc.IAppliEvents_EvtCallerIdEventHandler EvtCallerId;
+
+    event global::PhonePc.IAppliEvents_evtCalledIdEventHandler evtCalledId;
+
+    event global::PhonePc.IAppliEvents_EvtInterfaceEventHandler EvtInterface;
+
+    event global::PhonePc.IAppliEvents_EvtIdCallEventHandler EvtIdCall;
+
+    event global::PhonePc.IAppliEvents_EvtPop_CallEventHandler EvtPop_Call;
+
+    event global::PhonePc.IAppliEvents_EvtPop_InfoEventHandler EvtPop_Info;
+
+    event global::PhonePc.IAppliEvents_EvtPop_FicheEventHandler EvtPop_Fiche;
+
+    event global::PhonePc.IAppliEvents_EvtPopCallEventHandler EvtPopCall;
+
+    event global::PhonePc.IAppliEvents_EvtPopInfoEventHandler EvtPopInfo;
+
+    event global::PhonePc.IAppliEvents_EvtPopFicheEventHandler EvtPopFiche;
+
+    event global::PhonePc.IAppliEvents_EvtCallSecondaireEventHandler EvtCallSecondaire;
+
+    event global::PhonePc.IAppliEvents_EvtNewCallEventHandler EvtNewCall;
+
+    event global::PhonePc.IAppliEvents_EvtFunctionsEventHandler EvtFunctions;
+
+    event global::PhonePc.IAppliEvents_EvtCaReponseEventHandler EvtCaReponse;
+
+    event global::PhonePc.IAppliEvents_EvtCaDossierEventHandler EvtCaDossier;
+
+    event global::PhonePc.IAppliEvents_EvtCaGroupeEventHandler EvtCaGroupe;
+
+    event global::PhonePc.IAppliEvents_EvtCaGroupeOrgEventHandler EvtCaGroupeOrg;
+
+    event global::PhonePc.IAppliEvents_EvtCaWatchdogEventHandler EvtCaWatchdog;
+
+    event global::PhonePc.IAppliEvents_EvtCaStateAgentEventHandler EvtCaStateAgent;
+
+    event global::PhonePc.IAppliEvents_EvtNbCallAttenteEventHandler EvtNbCallAttente;
+
+    event global::PhonePc.IAppliEvents_EvtCaCampagneIdEventHandler EvtCaCampagneId;
   }
 
   /// <summary>
@@ -376,6 +448,55 @@ namespace PhonePc
     [global::System.Runtime.InteropServices.DispIdAttribute(212)]
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
     public virtual extern void PopColorId([global::System.Runtime.InteropServices.InAttribute] int nIdCall, [global::System.Runtime.InteropServices.InAttribute] int nType);
+
+    [global::System.Runtime.InteropServices.DispIdAttribute(213)]
+    public virtual extern bool Visible { [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = global::System.Runtime.CompilerServices.MethodCodeType.Runtime)] [param: global::System.Runtime.InteropServices.InAttribute] set; }
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtIdleEventHandler EvtIdle;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtConnectedEventHandler EvtConnected;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtCallerIdEventHandler EvtCallerId;
+
+    public virtual extern event global::PhonePc.IAppliEvents_evtCalledIdEventHandler evtCalledId;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtInterfaceEventHandler EvtInterface;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtIdCallEventHandler EvtIdCall;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtPop_CallEventHandler EvtPop_Call;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtPop_InfoEventHandler EvtPop_Info;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtPop_FicheEventHandler EvtPop_Fiche;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtPopCallEventHandler EvtPopCall;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtPopInfoEventHandler EvtPopInfo;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtPopFicheEventHandler EvtPopFiche;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtCallSecondaireEventHandler EvtCallSecondaire;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtNewCallEventHandler EvtNewCall;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtFunctionsEventHandler EvtFunctions;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtCaReponseEventHandler EvtCaReponse;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtCaDossierEventHandler EvtCaDossier;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtCaGroupeEventHandler EvtCaGroupe;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtCaGroupeOrgEventHandler EvtCaGroupeOrg;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtCaWatchdogEventHandler EvtCaWatchdog;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtCaStateAgentEventHandler EvtCaStateAgent;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtNbCallAttenteEventHandler EvtNbCallAttente;
+
+    public virtual extern event global::PhonePc.IAppliEvents_EvtCaCampagneIdEventHandler EvtCaCampagneId;
   }
 
   /// <summary>
@@ -385,6 +506,72 @@ namespace PhonePc
   /// </summary>
   [global::System.Runtime.InteropServices.ComVisible(false)]
   public delegate void IAppliEvents_EvtCaCampagneIdEventHandler([global::System.Runtime.InteropServices.InAttribute] int nIdCall, [global::System.Runtime.InteropServices.InAttribute] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string stCampagneId);
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtIdleEventHandler();
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtConnectedEventHandler();
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtCallerIdEventHandler([global::System.Runtime.InteropServices.InAttribute] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string stNum);
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_evtCalledIdEventHandler([global::System.Runtime.InteropServices.InAttribute] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string stNum);
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtInterfaceEventHandler();
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtIdCallEventHandler([global::System.Runtime.InteropServices.InAttribute] int nIdCall);
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtPop_CallEventHandler([global::System.Runtime.InteropServices.InAttribute] int nTypeCall);
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtPop_InfoEventHandler([global::System.Runtime.InteropServices.InAttribute] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string stNumTel);
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtPop_FicheEventHandler([global::System.Runtime.InteropServices.InAttribute] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string stNumTel);
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtPopCallEventHandler([global::System.Runtime.InteropServices.InAttribute] int nTypeCall);
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtPopInfoEventHandler([global::System.Runtime.InteropServices.InAttribute] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string stNumTel);
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtPopFicheEventHandler([global::System.Runtime.InteropServices.InAttribute] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string stNumTel);
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtCallSecondaireEventHandler([global::System.Runtime.InteropServices.InAttribute] int nIdCall);
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtNewCallEventHandler([global::System.Runtime.InteropServices.InAttribute] int nIdCall);
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtFunctionsEventHandler([global::System.Runtime.InteropServices.InAttribute] int nIdCall, [global::System.Runtime.InteropServices.InAttribute] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string stInfo);
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtCaReponseEventHandler([global::System.Runtime.InteropServices.InAttribute] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string stCde, [global::System.Runtime.InteropServices.InAttribute] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string stReponse);
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtCaDossierEventHandler([global::System.Runtime.InteropServices.InAttribute] int nIdCall, [global::System.Runtime.InteropServices.InAttribute] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string stDossier);
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtCaGroupeEventHandler([global::System.Runtime.InteropServices.InAttribute] int nIdCall, [global::System.Runtime.InteropServices.InAttribute] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string stGroupe);
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtCaGroupeOrgEventHandler([global::System.Runtime.InteropServices.InAttribute] int nIdCall, [global::System.Runtime.InteropServices.InAttribute] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string stGroupeOrg);
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtCaWatchdogEventHandler();
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtCaStateAgentEventHandler([global::System.Runtime.InteropServices.InAttribute] int nState);
+
+  [global::System.Runtime.InteropServices.ComVisible(false)]
+  public delegate void IAppliEvents_EvtNbCallAttenteEventHandler([global::System.Runtime.InteropServices.InAttribute] int nNbCall);
 
   /// <summary>
   /// The GUID makes this enum identifiable in COM type information. Changing it breaks any
