@@ -71,7 +71,11 @@ namespace PhonePcStub
         }
 
         public IList<object> Sinks {
-            get { return roSinks.ConvertAll(pair => pair.Value).AsReadOnly(); }
+            get {
+                lock (roSinks) {
+                    return roSinks.ConvertAll(pair => pair.Value).AsReadOnly();
+                }
+            }
         }
 
         /// <summary>
