@@ -13,8 +13,6 @@ namespace PhonePcStub
 {
     public class AppliStandIn : PhonePc.IAppli, ComTypes.IConnectionPointContainer
     {
-        const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
-
         /// <summary>
         /// The stand-in that the last `new PhonePc.Appli()` created.
         /// </summary>
@@ -87,7 +85,7 @@ namespace PhonePcStub
         public void FindConnectionPoint(ref Guid riid, out ComTypes.IConnectionPoint ppCP)
         {
             if (riid != typeof(PhonePc.IAppliEvents).GUID) {
-                throw new COMException("no connection point for " + riid, CONNECT_E_NOCONNECTION);
+                throw new COMException("no connection point for " + riid, ConnectionPointStandIn.CONNECT_E_NOCONNECTION);
             }
             ppCP = roConnectionPoint.GetObject();
         }

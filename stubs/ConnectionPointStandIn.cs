@@ -13,7 +13,7 @@ namespace PhonePcStub
         const int S_OK = 0;
         const int E_NOTIMPL = unchecked((int)0x80004001);
         const int E_NOINTERFACE = unchecked((int)0x80004002);
-        const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
+        internal const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
         static readonly Guid IID_IUnknown = new Guid("00000000-0000-0000-C000-000000000046");
 
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
