@@ -2,7 +2,6 @@
 // input, one `<name> [arguments]` a line: a PhonePcDt command, or an IAppliEvents member that the
 // stand-in raises.
 using System;
-using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using PhonePcStub;
@@ -61,12 +60,7 @@ namespace PhonePcExample
                 .GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
                 .FirstOrDefault(method => method.Name == stName && !method.IsSpecialName || method.Name == "set_" + stName);
             if (command != null) {
-                ParameterInfo[] parameters = command.GetParameters();
-                if (parameters.Length != args.Length) {
-                    throw new ArgumentException(stName + " takes " + parameters.Length + " arguments");
-                }
-                command.Invoke(dt, parameters.Select((parameter, i) =>
-                    Convert.ChangeType(args[i], parameter.ParameterType, CultureInfo.InvariantCulture)).ToArray());
+                command.Invoke(dt, AppliStandIn.ArgumentsFor(stName, command, args));
             } else if (typeof(PhonePc.IAppliEvents).GetMethod(stName) != null) {
                 AppliStandIn.Last.Raise(stName, args);
             } else {

@@ -59,17 +59,27 @@ namespace PhonePcStub
             if (method == null) {
                 throw new ArgumentException("unknown event " + stEvent);
             }
+            object[] values = ArgumentsFor(stEvent, method, args);
+            foreach (object sink in roConnectionPoint.Sinks) {
+                method.Invoke(sink, values);
+            }
+        }
+
+        /// <summary>
+        /// Converts args to the parameter types of method, which stName names for the error when
+        /// their number differs.
+        /// </summary>
+        public static object[] ArgumentsFor(string stName, MethodInfo method, object[] args)
+        {
             ParameterInfo[] parameters = method.GetParameters();
             if (parameters.Length != args.Length) {
-                throw new ArgumentException(stEvent + " takes " + parameters.Length + " arguments");
+                throw new ArgumentException(stName + " takes " + parameters.Length + " arguments");
             }
             object[] values = new object[args.Length];
             for (int i = 0; i < args.Length; i++) {
                 values[i] = Convert.ChangeType(args[i], parameters[i].ParameterType, CultureInfo.InvariantCulture);
             }
-            foreach (object sink in roConnectionPoint.Sinks) {
-                method.Invoke(sink, values);
-            }
+            return values;
         }
 
         void Record(string stName, params object[] args)
