@@ -48,6 +48,7 @@ namespace PhonePcExample
                     Console.WriteLine("error: " + e.Message);
                 }
             }
+            dt.Dispose();
         }
 
         /// <summary>

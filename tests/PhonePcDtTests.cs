@@ -52,11 +52,14 @@ namespace PhonePc.Tests
         }
 
         [Fact]
-        public void StartAdvisesOneSinkOnTheComponent()
+        public void StartAdvisesOneSinkOnTheComponentAndDisposeUnadvisesIt()
         {
-            new PhonePcDt.PhonePcDt();
+            PhonePcDt.PhonePcDt dt = new PhonePcDt.PhonePcDt();
 
             Assert.Single(AppliStandIn.Last.Sinks);
+            dt.Dispose();
+            dt.Dispose();
+            Assert.Empty(AppliStandIn.Last.Sinks);
         }
 
         [Fact]

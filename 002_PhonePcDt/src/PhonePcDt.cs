@@ -8,7 +8,7 @@ namespace PhonePcDt {
     /// Thin wrapper over the PhonePc.Appli COM component. Every command is forwarded unchanged, and
     /// every component event is re-raised with this wrapper as sender.
     /// </summary>
-    public class PhonePcDt {
+    public class PhonePcDt : IDisposable {
         public event EventPhonePcInt onNewCall;
         public event EventPhonePcInt onEvtIdCall;
         public event EventPhonePcInt onEvtPopCall;
@@ -43,6 +43,7 @@ namespace PhonePcDt {
         EventPhonePc roEvtPhonePc;
         IConnectionPointContainer roConnPointContainer;
         IConnectionPoint roConnectionPoint;
+        int nAdviseCookie;
 
         /// <summary>
         /// Init runs in the constructor, so constructing this class also activates the COM object
@@ -142,7 +143,6 @@ namespace PhonePcDt {
             // If the component does not expose connection points, this cast yields null and
             // FindConnectionPoint below throws NullReferenceException.
             roConnPointContainer = robjPhonePc as IConnectionPointContainer;
-            int adviceCookie;
             // The connection point is looked up by the IID of the source interface, so the sink
             // must implement IAppliEvents with this GUID.
             Guid lEventsGuid = typeof(PhonePc.IAppliEvents).GUID;
@@ -174,7 +174,17 @@ namespace PhonePcDt {
 
             // From here on the component calls into roEvtPhonePc. The cookie is needed by Unadvise
             // to detach that sink.
-            roConnectionPoint.Advise(roEvtPhonePc, out adviceCookie);
+            roConnectionPoint.Advise(roEvtPhonePc, out nAdviseCookie);
+        }
+
+        /// <summary>
+        /// Detaches the sink from the component, so its events no longer reach this wrapper.
+        /// </summary>
+        public void Dispose() {
+            if (roConnectionPoint != null) {
+                roConnectionPoint.Unadvise(nAdviseCookie);
+                roConnectionPoint = null;
+            }
         }
         #region Events X Pass through
         /// <summary>
