@@ -35,21 +35,17 @@ namespace PhonePc
 			ComTypes.IConnectionPoint tmp = null;
 
 			// This is the interface id of the outgoing events interface that the component is
-			// asked for. It is built from 16 bytes in Guid byte-array order.
-			Guid infErrId = new Guid(new Byte[] 
-					{
-				3,109,40,200,129,45,211,17,171,
-						141,142,251,198,163,97,120
-					});
+			// asked for.
+			Guid eventsGuid = typeof(IAppliEvents).GUID;
 
 			// A failing HRESULT from FindConnectionPoint surfaces as an exception. Then
 			// m_ConnectionPoint stays null and the list is not created, so the next add tries
 			// again from the start.
 			m_ConnectionPointContainer.FindConnectionPoint
-				(ref infErrId,
+				(ref eventsGuid,
 				out tmp);
 
-			m_ConnectionPoint = (ComTypes.IConnectionPoint)tmp;
+			m_ConnectionPoint = tmp;
 
 			// The list is created only after the connection point has been found. This keeps both
 			// fields either both set or both null.
