@@ -111,13 +111,13 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						// A helper whose field for this event is null holds a different event's
 						// handler, so it is skipped.
 						if (null != tmp.m_EvtIdleDelegate)
@@ -126,14 +126,14 @@ namespace PhonePc
 							// event, remove it from list
 							if (tmp.m_EvtIdleDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								// The entry leaves the list before Unadvise is called, so if
 								// Unadvise throws, the entry is already gone and a later remove
 								// with the same delegate will not find it.
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									// Only the connection point is released here. The container
 									// from the constructor is kept, so a later add can call Init
@@ -147,7 +147,7 @@ namespace PhonePc
 									m_aEventSinkHelpers = null;
 								}
 								// The loop must stop here. RemoveAt has shifted the later entries
-								// down, so i3 and ici no longer match the list. It also means only
+								// down, so i and count no longer match the list. It also means only
 								// the first matching entry is removed: a delegate added twice
 								// needs two removes.
 								break;
@@ -206,24 +206,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtConnectedDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtConnectedDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -286,24 +286,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtCallerIdDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtCallerIdDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -366,24 +366,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_evtCalledIdDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_evtCalledIdDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -446,24 +446,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtInterfaceDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtInterfaceDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -526,24 +526,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtIdCallDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtIdCallDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -607,24 +607,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtPop_CallDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtPop_CallDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -688,24 +688,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtPop_InfoDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtPop_InfoDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -769,24 +769,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtPop_FicheDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtPop_FicheDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -849,24 +849,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtPopCallDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtPopCallDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -929,24 +929,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtPopInfoDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtPopInfoDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -1009,24 +1009,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtPopFicheDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtPopFicheDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -1089,24 +1089,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtCallSecondaireDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtCallSecondaireDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -1169,24 +1169,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtNewCallDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtNewCallDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -1249,24 +1249,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtFunctionsDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtFunctionsDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -1329,24 +1329,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtCaReponseDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtCaReponseDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -1409,24 +1409,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtCaDossierDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtCaDossierDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -1489,24 +1489,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtCaGroupeDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtCaGroupeDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -1569,24 +1569,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtCaGroupeOrgDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtCaGroupeOrgDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -1649,24 +1649,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtCaWatchdogDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtCaWatchdogDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -1729,24 +1729,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtCaStateAgentDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtCaStateAgentDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -1809,24 +1809,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtNbCallAttenteDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtNbCallAttenteDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
@@ -1889,24 +1889,24 @@ namespace PhonePc
 				if (null != m_aEventSinkHelpers)
 				{
 					// Search for sink helper containing this delegate
-					int ici = m_aEventSinkHelpers.Count;
-					int i3;
-					for (i3 = 0; i3 < ici; i3++)
+					int count = m_aEventSinkHelpers.Count;
+					int i;
+					for (i = 0; i < count; i++)
 					{
 						IAppliEvents_SinkHelper tmp =
 							(IAppliEvents_SinkHelper)
-							m_aEventSinkHelpers[i3];
+							m_aEventSinkHelpers[i];
 						if (null != tmp.m_EvtCaCampagneIdDelegate)
 						{
 							// ... if a sinkhelper contains this
 							// event, remove it from list
 							if (tmp.m_EvtCaCampagneIdDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(i3);
+								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
 								// ... and if it is the last sinkhelper,
 								// release connectionpoint
-								if (1 >= ici)
+								if (1 >= count)
 								{
 									Marshal.ReleaseComObject
 										(m_ConnectionPoint);
