@@ -151,8 +151,8 @@ namespace PhonePcDt {
             // Each sink event is wired to a private relay below that re-raises the matching public
             // event of this wrapper.
             roEvtPhonePc = new EventPhonePc();
-            roEvtPhonePc.onNewCall += new EventPhonePcInt(NewCall);
-            roEvtPhonePc.onEvtIdCall += new EventPhonePcInt(EvtIdCall);
+            roEvtPhonePc.onNewCall += new EventPhonePcInt(roEvtPhonePc_onNewCall);
+            roEvtPhonePc.onEvtIdCall += new EventPhonePcInt(roEvtPhonePc_onEvtIdCall);
             roEvtPhonePc.onEvtPopCall += new EventPhonePcInt(roEvtPhonePc_onEvtPopCall);
             roEvtPhonePc.onEvtCallSecondaire += new EventPhonePcInt(roEvtPhonePc_onEvtCallSecondaire);
             roEvtPhonePc.onEvtCaStateAgent += new EventPhonePcInt(roEvtPhonePc_onEvtCaStateAgent);
@@ -286,10 +286,9 @@ namespace PhonePcDt {
             }
         }
         /// <summary>
-        /// Same relay pattern as the others, despite the different name: a new call's identifier
-        /// goes to onNewCall with this wrapper as sender.
+        /// A new call's identifier goes to onNewCall with this wrapper as sender.
         /// </summary>
-        void NewCall(object Sender, int nIdCall) {
+        void roEvtPhonePc_onNewCall(object sender, int nIdCall) {
             if (onNewCall != null) {
                 onNewCall(this, nIdCall);
             }
@@ -297,7 +296,7 @@ namespace PhonePcDt {
         /// <summary>
         /// Relays the call identifier to onEvtIdCall.
         /// </summary>
-        void EvtIdCall(object Sender, int nIdCall) {
+        void roEvtPhonePc_onEvtIdCall(object sender, int nIdCall) {
             if (onEvtIdCall != null) {
                 onEvtIdCall(this, nIdCall);
             }
