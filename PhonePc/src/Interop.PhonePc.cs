@@ -1,13 +1,13 @@
 namespace PhonePc
 {
   /// <summary>
-  /// TypeLibType 0x1040 combines the dual (0x40) and dispatchable (0x1000) type-library flags. With
+  /// TypeLibType combines the dual and dispatchable type-library flags. With
   /// no InterfaceType attribute, the runtime treats this interface as dual. That means the
   /// component can be called through its vtable as well as through IDispatch.
   /// </summary>
   [global::System.Runtime.InteropServices.ComImportAttribute()]
   [global::System.Runtime.InteropServices.GuidAttribute("C8286D01-2D81-11D3-AB8D-8EFBC6A36178")]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x1040)]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   public interface IAppli
   {
     /// <summary>
@@ -131,11 +131,11 @@ namespace PhonePc
   }
 
   /// <summary>
-  /// TypeLibType 0x1000 marks this interface dispatchable only. Together with InterfaceIsIDispatch,
+  /// TypeLibType marks this interface dispatchable only. Together with InterfaceIsIDispatch,
   /// this means events arrive through IDispatch::Invoke and are matched by DispId alone.
   /// </summary>
   [global::System.Runtime.InteropServices.ComImportAttribute()]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x1000)]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   [global::System.Runtime.InteropServices.GuidAttribute("C8286D03-2D81-11D3-AB8D-8EFBC6A36178")]
   [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
   public interface IAppliEvents
@@ -254,7 +254,7 @@ namespace PhonePc
   /// ComEventInterface names.
   /// </summary>
   [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(global::PhonePc.IAppliEvents), typeof(global::PhonePc.IAppliEvents_EventProvider))]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
   [global::System.Runtime.InteropServices.ComVisible(false)]
   public interface IAppliEvents_Event
   {
@@ -313,7 +313,7 @@ namespace PhonePc
   [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("PhonePc.IAppliEvents\0\0")]
   [global::System.Runtime.InteropServices.ComImportAttribute()]
   [global::System.Runtime.InteropServices.GuidAttribute("C8286D05-2D81-11D3-AB8D-8EFBC6A36178")]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x0002)]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   public class AppliClass : global::PhonePc.IAppli, global::PhonePc.Appli, global::PhonePc.IAppliEvents_Event
   {
     /// <summary>
